@@ -1,0 +1,7 @@
+namespace WelteTix
+{
+	public class CaltaRio
+	{
+		public static string licenseInfo = "";
+	}
+}
