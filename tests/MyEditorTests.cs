@@ -9,8 +9,9 @@ namespace WelteTix
 		[Fact]
 		public void RenderShowsAboutTextAndLicenseLine()
 		{
-			Assert.Contains("Version 2.0.32", Render());
-			Assert.DoesNotContain("<font", Render());
+			var html = Render();
+			Assert.Contains("Version 2.0.32", html);
+			Assert.DoesNotContain("<font", html);
 			CaltaRio.licenseInfo = "Licensed to Test";
 			Assert.Contains("<br/><font color=green>Licensed to Test</font>", Render());
 		}
